@@ -186,9 +186,8 @@ namespace Super10eLotto
                 for (int j = 1; j <= numColpi; j++)
                 {
                     int indiceColpo = estrazioneSpia.IndiceEstrazione + j;
-                    // This is bounded by all loaded draws, not by ultimaEstrazione, so plays after
-                    // the chosen last draw are still scanned and can make a case positive.
-                    if (indiceColpo <= _estrazioni.Count)
+                    // Bounded by the chosen last draw, so later plays leave a case "In corso".
+                    if (indiceColpo <= ultimaEstrazione)
                     {
                         Super10eLottoDL.Estrazione estrazioneAttivita = ((Super10eLottoDL.Estrazione)_estrazioni[indiceColpo - 1]);
 

@@ -74,9 +74,9 @@ namespace Super10eLotto
         {
             int numEstrazioniSucc = (int)numericUpDownNumEstrazioniSucc.Value;
             int indexPrimaEstr = (int)numericUpDownPrimaEstrazione.Value;
-            // indexPrimaEstr keeps the 1-based value while indexUltimaEstr drops one; the loops
-            // below subtract one more when indexing _estrazioni.
-            int indexUltimaEstr = (int)numericUpDownUltimaEstrazione.Value - 1;
+            // Both keep the 1-based values, first..last inclusive; the loops below subtract one when
+            // indexing _estrazioni.
+            int indexUltimaEstr = (int)numericUpDownUltimaEstrazione.Value;
 
             int numeriDiRiferimento = uC_Estrazione1.Estratti.Count;
 

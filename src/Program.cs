@@ -50,6 +50,7 @@ namespace Super10eLotto
             // null value.
             statiche.ObjectManager = new ObjectManager(ConfigurationSettings.AppSettings["Super10eLottoDB"].ToString(), DatabaseType.MsAccess);
             statiche.ObjectManager.OpenConnection();
+            AppDomain.CurrentDomain.ProcessExit += new EventHandler(OnProcessExit);
             statiche.configFileName = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\Super10eLotto\" + "settings.xml";
 
             statiche.dlManager = new DLManager(statiche.ObjectManager);
@@ -74,7 +75,7 @@ namespace Super10eLotto
         }
 
         /// <summary>
-        /// Not subscribed to any event in this file, so it only runs if it is attached elsewhere.
+        /// Attached to ProcessExit in Startup, so the connection is closed when the program ends.
         /// </summary>
         static void OnProcessExit(object sender, EventArgs e)
         {

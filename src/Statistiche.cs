@@ -49,9 +49,9 @@ namespace Super10eLotto
 
             foreach (StatisticaNumero s in stats)
             {
-                // Divides by the whole list, not by the prima..ultima range. For example, 30 hits
-                // over 120 draws gives 0.25.
-                s.Frequenza = Math.Round((((decimal)s.Uscite) / estrazioni.Count), 2);
+                // Divides by the draws of the prima..ultima range. For example, 30 hits over 120
+                // draws gives 0.25.
+                s.Frequenza = Math.Round((((decimal)s.Uscite) / (ultima - prima + 1)), 2);
                 // Frequency times current delay. For example, 0.25 × 8 = 2.00.
                 s.IndiceConvenienza = Math.Round((s.Frequenza * (decimal)(s.RitardoAttuale)), 2);
             }
