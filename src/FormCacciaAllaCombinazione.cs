@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CoreLib;
+using System.Collections;
 using Super10eLottoDL;
 
 namespace Super10eLotto

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Configuration;
-using MSCommonClasses;
 using MSORM;
 
 using Super10eLottoDL;
