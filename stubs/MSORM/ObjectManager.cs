@@ -18,6 +18,7 @@ namespace MSORM
     public class ObjectManager
     {
         private SqliteConnection _connection;
+        private HashSet<Type> _tables = new HashSet<Type>();
 
         /// <summary>
         /// The type names the maker's database; every one is kept in SQLite here.
@@ -105,10 +106,15 @@ namespace MSORM
         }
 
         /// <summary>
-        /// A command on the connection, after making the type's table if it is missing.
+        /// A command on the connection, after making the type's table if it is missing; that is
+        /// checked once for each type.
         /// </summary>
         private SqliteCommand Command(Type type)
         {
+            SqliteCommand command = _connection.CreateCommand();
+            if (!_tables.Add(type))
+                return command;
+
             List<string> definitions = new List<string>();
             foreach (PropertyInfo column in Columns(type))
             {
@@ -120,7 +126,6 @@ namespace MSORM
                 definitions.Add("[" + column.Name + "] " + sqlType);
             }
 
-            SqliteCommand command = _connection.CreateCommand();
             command.CommandText = "CREATE TABLE IF NOT EXISTS [" + type.Name + "] (ID INTEGER PRIMARY KEY AUTOINCREMENT, "
                                   + string.Join(", ", definitions.ToArray()) + ")";
             command.ExecuteNonQuery();
