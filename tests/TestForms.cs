@@ -102,6 +102,29 @@ namespace Super10eLotto.Tests
             Assert.AreEqual(0, Aiuti.Trova<ListView>(form, "listViewStatistiche").Items.Count);
         }
 
+        /// <summary>
+        /// Nel form mostrato il selettore tiene dentro di sé i 90 numeri, "Selezionati" e "Pulisci"
+        /// </summary>
+        [Test]
+        public void IlSelettoreMostraTuttiINumeriEPulisci()
+        {
+            Aiuti.Archivio(new[] { 1, 2 });
+            using (FormNumeriSpia form = new FormNumeriSpia())
+            {
+                form.Show();
+                Control selettore = Aiuti.Trova<Control>(form, "uC_Estrazione1");
+
+                Assert.IsTrue(selettore.Parent.ClientRectangle.Contains(selettore.Bounds));
+                foreach (Control c in selettore.Controls)
+                    Assert.IsTrue(selettore.ClientRectangle.Contains(c.Bounds), c.Name + " fuori dal selettore");
+
+                Aiuti.Seleziona(form, 10, 90);
+                Assert.AreEqual("Selezionati: 2", Aiuti.Trova<Label>(form, "labelSelezionati").Text);
+                Aiuti.Clicca(selettore, "buttonPulisci_Click");
+                Assert.AreEqual("Selezionati: 0", Aiuti.Trova<Label>(form, "labelSelezionati").Text);
+            }
+        }
+
         [Test]
         public void LeMetodologieDescrivonoIMetodi()
         {

@@ -243,7 +243,7 @@ namespace Super10eLotto.UserControls
 
             // UC_Estrazione
             this.AutoScaleDimensions = new SizeF(6F, 13F);
-            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleMode = AutoScaleMode.Inherit;
             this.Controls.Add(this.buttonPulisci);
             this.Controls.Add(this.labelSelezionati);
             this.Controls.AddRange(new Control[]
