@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -118,7 +119,11 @@ namespace Super10eLotto.Tests
                 foreach (Control c in selettore.Controls)
                     Assert.IsTrue(selettore.ClientRectangle.Contains(c.Bounds), c.Name + " fuori dal selettore");
 
-                Aiuti.Seleziona(form, 10, 90);
+                Aiuti.Seleziona(form, 10);
+                // una lista letta prima di un clic resta com'era
+                List<int> scelti = ((Super10eLotto.UserControls.UC_Estrazione)selettore).Estratti;
+                Aiuti.Seleziona(form, 90);
+                Assert.AreEqual(new[] { 10 }, scelti);
                 Assert.AreEqual("Selezionati: 2", Aiuti.Trova<Label>(form, "labelSelezionati").Text);
                 Aiuti.Clicca(selettore, "buttonPulisci_Click");
                 Assert.AreEqual("Selezionati: 0", Aiuti.Trova<Label>(form, "labelSelezionati").Text);

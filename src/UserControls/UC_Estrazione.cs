@@ -49,9 +49,9 @@ namespace Super10eLotto.UserControls
         {
             get
             {
-                // Each read clears and refills this same list, so a list returned earlier, or one
-                // passed to the setter, changes along with it.
-                _estratti.Clear();
+                // Each read builds a new list, so a list returned earlier, or one passed to the
+                // setter, stays as it was.
+                _estratti = new List<int>();
 
                 for (int i = 1; i <= 90; i++)
                 {
