@@ -84,7 +84,9 @@ namespace Super10eLotto
             comboBoxTipoRicerca.SelectedIndex = 0;
 
             _estrazioni = statiche.dlManager.CaricaEstrazioni();
-            if (_estrazioni.Count > 0)
+            // With fewer draws than the Minimum of 2001 the parameters stay disabled, as with none,
+            // since raising Minimum moves Value past the last draw and ValueChanged indexes it.
+            if (_estrazioni.Count >= 2001)
             {
                 numericUpDownUltimaEstrazione.Minimum = 2001;
                 // The maximum equals the draw count, so Value - 1 is always a valid list index.

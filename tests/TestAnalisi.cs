@@ -169,6 +169,20 @@ namespace Super10eLotto.Tests
             Assert.AreEqual("0", Aiuti.Trova<Label>(form, "labelCasiEsaminati").Text);
         }
 
+        /// <summary>
+        /// L'ultima estrazione di analisi parte dalla 2001: con meno estrazioni il form si apre
+        /// con i parametri disattivati
+        /// </summary>
+        [Test]
+        public void AmboSommativoConMenoDi2001EstrazioniSiApre()
+        {
+            Aiuti.Archivio(new[] { 1, 2 }, new[] { 3, 4 });
+
+            FormAmboSommativo form = new FormAmboSommativo();
+
+            Assert.IsFalse(Aiuti.Trova<GroupBox>(form, "groupBoxParametri").Enabled);
+        }
+
         [Test]
         public void CombinazioniSommativiEContains()
         {
