@@ -71,7 +71,8 @@ namespace Super10eLotto
 
         private void buttonElabora_Click(object sender, EventArgs e)
         {
-            if (uC_Estrazione1.Estratti.Count >= 3 && uC_Estrazione1.Estratti.Count <= 15)
+            // Fewer numbers than the combination length would form no combination at all.
+            if (uC_Estrazione1.Estratti.Count >= numericUpDownLungCombinazione.Value && uC_Estrazione1.Estratti.Count <= 15)
             {
                 // This check guarantees ct - cf + 1 >= 1, which the progress bar range and the
                 // frequency division in ElaboraAnalisi depend on.
@@ -85,7 +86,7 @@ namespace Super10eLotto
                 MostraRisultati();
             }
             else
-                MessageBox.Show("Occorre selezionare da 3 a 15 numeri", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Occorre selezionare da " + numericUpDownLungCombinazione.Value + " a 15 numeri", "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void ElaboraAnalisi()

@@ -73,10 +73,10 @@ namespace Super10eLotto.Tests
         {
             FormCacciaAllaCombinazione form = ApriCaccia();
             Aiuti.Seleziona(form, 1, 2);
-            Assert.AreEqual(new[] { "Attenzione: Occorre selezionare da 3 a 15 numeri" },
+            Assert.AreEqual(new[] { "Attenzione: Occorre selezionare da 5 a 15 numeri" },
                             Aiuti.Messaggi(() => Aiuti.Clicca(form, "buttonElabora_Click")));
 
-            Aiuti.Seleziona(form, 3);
+            Aiuti.Seleziona(form, 3, 4, 5);
             Aiuti.Trova<NumericUpDown>(form, "numericUpDownPrimaEstrazione").Value = 4;
             Aiuti.Trova<NumericUpDown>(form, "numericUpDownUltimaEstrazione").Value = 2;
             Assert.AreEqual(new[] { "Attenzione: La prima estrazione non può seguire l'ultima" },
