@@ -94,8 +94,6 @@ namespace Super10eLotto
             int cf = (int)numericUpDownPrimaEstrazione.Value;
             int ct = (int)numericUpDownUltimaEstrazione.Value;
 
-
-            int estratti = (int)uC_Estrazione1.Estratti.Count;
             List<string> combinazioniGiocate;
 
             // Clearing here keeps a second run from adding to the previous results.
@@ -106,10 +104,7 @@ namespace Super10eLotto
             //***************************************************************************************
             // Carica le combinazioni necessarie
             //***************************************************************************************
-            Estrazione estr = new Estrazione();
-            estr.EstrattiLista = this.uC_Estrazione1.Estratti;
-
-            combinazioniGiocate = StaticheDL.GetCombinazioni(estr.EstrattiLista, (int)numericUpDownLungCombinazione.Value);
+            combinazioniGiocate = StaticheDL.GetCombinazioni(uC_Estrazione1.Estratti, (int)numericUpDownLungCombinazione.Value);
 
             //***************************************************************************************
             // Per ogni combicazione crea un struttura dati per memorizzare i risultati
@@ -189,14 +184,14 @@ namespace Super10eLotto
                 }
             }
 
-            foreach (StatisticaNumero REF_sn in _risultati.Values)
+            foreach (StatisticaNumero sn in _risultati.Values)
             {
                 // Frequency is hits per analysed draw. For example, 12 hits over 100 draws gives
                 // 0.12.
-                REF_sn.Frequenza = Math.Round((decimal)REF_sn.Uscite / (ct - cf +1), 2);
+                sn.Frequenza = Math.Round((decimal)sn.Uscite / (ct - cf +1), 2);
                 // The index weights frequency by the current delay. For example, 0.12 × 5 gives
                 // 0.6.
-                REF_sn.IndiceConvenienza = Math.Round((decimal)REF_sn.Frequenza * REF_sn.RitardoAttuale, 2);
+                sn.IndiceConvenienza = Math.Round(sn.Frequenza * sn.RitardoAttuale, 2);
             }
         }
 

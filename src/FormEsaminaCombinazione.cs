@@ -78,8 +78,6 @@ namespace Super10eLotto
             // indexing _estrazioni.
             int indexUltimaEstr = (int)numericUpDownUltimaEstrazione.Value;
 
-            int numeriDiRiferimento = uC_Estrazione1.Estratti.Count;
-
             // Clearing here keeps a second run from adding to the previous run's results.
             _estrazioniDiRiferimento.Clear();
             _risultati.Clear();
@@ -94,8 +92,7 @@ namespace Super10eLotto
             // calcolo tutti i set di numeri presenti
             for (int i = 1; i <= estrazioneDiRiferimento.EstrattiLista.Count; i++)
             {
-                List<string> temp = StaticheDL.GetCombinazioni(estrazioneDiRiferimento.EstrattiLista, i);
-                sets.AddRange(temp);
+                sets.AddRange(StaticheDL.GetCombinazioni(estrazioneDiRiferimento.EstrattiLista, i));
             }
 
             for (int j = indexPrimaEstr; j <= indexUltimaEstr; j++)
@@ -270,7 +267,7 @@ namespace Super10eLotto
                 // when at least one case was analysed, so the division never meets zero. For
                 // example, 3 hits over 200 cases shows 1.50%.
                 if(j == uC_Estrazione1.Estratti.Count && _casiRilevati > 0)
-                    li.SubItems.Add(vincite[j].ToString() + "   (" + (100M * (decimal)vincite[j] / (decimal)_casiRilevati).ToString("0.00") + "%)");
+                    li.SubItems.Add(vincite[j].ToString() + "   (" + (100M * vincite[j] / _casiRilevati).ToString("0.00") + "%)");
                 else
                     li.SubItems.Add(vincite[j].ToString());
                 listViewStatistica.Items.Add(li);

@@ -101,15 +101,10 @@ namespace Super10eLotto
 
         public static DialogResult MostraErroreVideo(string errore, Exception ex, MessageBoxButtons buttons)
         {
-            DialogResult result = DialogResult.None;
-
             // Throws if ex is null, because ex.Message is read without a check.
-            result = MessageBox.Show(errore + Environment.NewLine + "L'errore riportato è: " + Environment.NewLine + ex.Message
-                                        + Environment.NewLine + "Lo stack trace è: " + Environment.NewLine + ex.StackTrace.ToString(), "Errore",
-                                        buttons, MessageBoxIcon.Hand);
-
-
-            return result;
+            return MessageBox.Show(errore + Environment.NewLine + "L'errore riportato è: " + Environment.NewLine + ex.Message
+                                      + Environment.NewLine + "Lo stack trace è: " + Environment.NewLine + ex.StackTrace.ToString(), "Errore",
+                                      buttons, MessageBoxIcon.Hand);
         }
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace Super10eLotto
                 // draws gives 0.25.
                 s.Frequenza = Math.Round((((decimal)s.Uscite) / (ultima - prima + 1)), 2);
                 // Frequency times current delay. For example, 0.25 × 8 = 2.00.
-                s.IndiceConvenienza = Math.Round((s.Frequenza * (decimal)(s.RitardoAttuale)), 2);
+                s.IndiceConvenienza = Math.Round(s.Frequenza * s.RitardoAttuale, 2);
             }
 
 
