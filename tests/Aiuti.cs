@@ -52,7 +52,7 @@ namespace Super10eLotto.Tests
         {
             Control selettore = Trova<Control>(form, "uC_Estrazione1");
             foreach (int n in numeri)
-                selettore.GetType().GetMethod("textBox81_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                selettore.GetType().GetMethod("textBoxEstratto_Click", BindingFlags.NonPublic | BindingFlags.Instance)
                          .Invoke(selettore, new object[] { Trova<TextBox>(selettore, "textBoxEstratto_" + n), EventArgs.Empty });
         }
 

@@ -26,7 +26,7 @@ namespace Super10eLotto.UserControls
             textBox.TabIndex = numero - 1;
             textBox.Text = numero.ToString();
             textBox.TextAlign = HorizontalAlignment.Center;
-            textBox.Click += new EventHandler(textBox81_Click);
+            textBox.Click += new EventHandler(textBoxEstratto_Click);
         }
 
         private void InitializeComponent()

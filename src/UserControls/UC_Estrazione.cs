@@ -27,7 +27,7 @@ namespace Super10eLotto.UserControls
         /// <summary>
         /// Shared by all 90 number boxes. Tag holds 1 for chosen and 0 otherwise.
         /// </summary>
-        private void textBox81_Click(object sender, EventArgs e)
+        private void textBoxEstratto_Click(object sender, EventArgs e)
         {
             TextBox t = (TextBox)sender;
 
