@@ -8,7 +8,7 @@ namespace Super10eLotto
 {
     public class FormAmboSommativo : System.Windows.Forms.Form
     {
-        public System.Collections.Generic.List<object> _estrazioni;
+        public List<object> _estrazioni;
         Dictionary<string, ListaRisultatiMetodologia> _risultati = new Dictionary<string, ListaRisultatiMetodologia>();
         List<KeyValuePair<string, ListaRisultatiMetodologia>> _risultatiOrdinati;
         List<DateTime> _estrazioniDiRiferimento = new List<DateTime>();
@@ -180,9 +180,9 @@ namespace Super10eLotto
             foreach (Super10eLottoDL.Estrazione estrazioneSpia in estrazioniDiRiferimento)
             {
                 // Aggiungo la sortita per rilevarne l'esito
-                ListViewItem lviguerra = new ListViewItem(estrazioneSpia.DataEstrazione.ToShortDateString());
-                lviguerra.Tag = estrazioneSpia;
-                listViewSortiteSpia.Items.Add(lviguerra);
+                ListViewItem lviGuerra = new ListViewItem(estrazioneSpia.DataEstrazione.ToShortDateString());
+                lviGuerra.Tag = estrazioneSpia;
+                listViewSortiteSpia.Items.Add(lviGuerra);
 
                 // Ciclo attività
                 for (int j = 1; j <= numColpi; j++)
